@@ -1,0 +1,22 @@
+using System;
+using System.Xml.Serialization;
+
+namespace CyreVel
+{
+    /// <summary>
+    /// Modalidade de determinação da BC do ICMS
+    /// </summary>
+    [Serializable]
+    [XmlType(Namespace = "http://www.portalfiscal.inf.br/nfe")]
+    public enum TNFeInfNFeDetImpostoICMSICMSSN900ModBC
+    {
+        [XmlEnum("0")]
+        Item0,
+        [XmlEnum("1")]
+        Item1,
+        [XmlEnum("2")]
+        Item2,
+        [XmlEnum("3")]
+        Item3,
+    }
+}
