@@ -6,7 +6,7 @@ namespace CyreVel
     /// Prints the DANFE of an NF-e, or exports it to PDF, from the invoice XML and its processing
     /// response; setPrint chooses the printer.
     /// </summary>
-    [Guid("5b0e3f4a-8d7c-4e21-9a6b-3c2f1d0e9b84")]
+    [Guid("cbc0773b-bf2d-4dc7-9da5-7dd0b4b18874")]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     [ComVisible(true)]
     public interface InterfaceImprimeDanfe
