@@ -1,0 +1,42 @@
+using System.Web.Services;
+using System.Web.Services.Description;
+using System.Web.Services.Protocols;
+using System.Xml;
+using System.Xml.Serialization;
+
+namespace CyreVel
+{
+    /// <summary>
+    /// SOAP 1.2 client of the NF-e 2.00 web service NfeStatusServico2: the header nfeCabecMsg and the body
+    /// nfeDadosMsg, answered by nfeStatusServicoNF2Result.
+    /// </summary>
+    [WebServiceBinding(Name = "NfeStatusServico2Soap12", Namespace = Ns)]
+    public class NfeStatusServico2 : SoapHttpClientProtocol
+    {
+        public const string Ns = "http://www.portalfiscal.inf.br/nfe/wsdl/NfeStatusServico2";
+
+        public nfeCabecMsg nfeCabecMsgValue;
+
+        public NfeStatusServico2()
+        {
+            SoapVersion = SoapProtocolVersion.Soap12;
+        }
+
+        [SoapHeader("nfeCabecMsgValue")]
+        [SoapDocumentMethod(Ns + "/nfeStatusServicoNF2", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Bare)]
+        [return: XmlElement("nfeStatusServicoNF2Result", Namespace = Ns)]
+        public XmlNode nfeStatusServicoNF2([XmlElement(Namespace = Ns)] XmlNode nfeDadosMsg)
+        {
+            return (XmlNode)Invoke("nfeStatusServicoNF2", new object[] { nfeDadosMsg })[0];
+        }
+
+        [XmlType(Namespace = Ns)]
+        [XmlRoot(Namespace = Ns, IsNullable = false)]
+        public class nfeCabecMsg : SoapHeader
+        {
+            public string cUF;
+
+            public string versaoDados;
+        }
+    }
+}
