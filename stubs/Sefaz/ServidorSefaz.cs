@@ -30,7 +30,8 @@ namespace Sefaz
         }
 
         /// <summary>
-        /// Starts listening and answers each request on a thread of its own until the listener stops.
+        /// Starts listening and answers each request on a pool thread until the listener is closed;
+        /// a request it can't read gets 500.
         /// </summary>
         public static HttpListener Inicia(int porta)
         {
@@ -39,16 +40,28 @@ namespace Sefaz
             listener.Start();
             new Thread(() =>
             {
-                while (listener.IsListening)
+                try
                 {
-                    try
+                    while (true)
                     {
                         HttpListenerContext ctx = listener.GetContext();
-                        ThreadPool.QueueUserWorkItem(_ => Atende(ctx));
+                        ThreadPool.QueueUserWorkItem(_ =>
+                        {
+                            try
+                            {
+                                Atende(ctx);
+                            }
+                            catch (Exception)
+                            {
+                                ctx.Response.StatusCode = 500;
+                                ctx.Response.Close();
+                            }
+                        });
                     }
-                    catch (Exception)
-                    {
-                    }
+                }
+                catch (Exception)
+                {
+                    // Closed: GetContext fails from then on.
                 }
             }) { IsBackground = true }.Start();
             return listener;
