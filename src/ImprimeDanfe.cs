@@ -1112,7 +1112,7 @@ namespace CyreVel
                 AdicionaPasta();
             } 
 
-            CrDiskFileDestinationOptions.DiskFileName = Caminho+"\\nfe.pdf";
+            CrDiskFileDestinationOptions.DiskFileName = Caminho+"/nfe.pdf";
 
             if(xmlRecebimento.IndexOf("nRec")>0){
                 protocolo = getRecData(xmlRecebimento);
@@ -1134,7 +1134,7 @@ namespace CyreVel
             rpt.Export();
 
             if(isView){
-               System.Diagnostics.Process.Start(Caminho+"\\nfe.pdf");
+               System.Diagnostics.Process.Start(Caminho+"/nfe.pdf");
             }
                 
             
@@ -1189,7 +1189,7 @@ namespace CyreVel
         {
           // When logo.jpg is missing or unreadable the error is swallowed and the logo column
           // stays DBNull, so the form prints without a logo.
-          FileStream fs = new FileStream(Caminho + "\\logo.jpg", FileMode.Open);
+          FileStream fs = new FileStream(Caminho + "/logo.jpg", FileMode.Open);
           BinaryReader b = new BinaryReader(fs);
           // The file length goes through Int32.Parse, so a file of 2 GB or more fails here and
           // ends up with no logo.

@@ -62,6 +62,7 @@ namespace CyreVel
 		public viewDanfe(DanfePrint rs)
 		{
             InitializeComponent();
+            this.crystalReportViewer1.ReportSource = rs;
             this.crystalReportViewer1.Visible = true;
 		}
 	}
