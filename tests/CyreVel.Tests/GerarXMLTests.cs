@@ -55,11 +55,30 @@ namespace CyreVel.Tests
         }
 
         [Fact]
-        public void ConsStatServ_WritesEnvironmentAndStateCodes()
+        public void CompanionDocuments_WriteTheirRootsAndCodes()
         {
+            GerarXML gerar = new GerarXML();
             TConsStatServ cons = new TConsStatServ { tpAmb = TAmb.Item2, cUF = TCodUfIBGE.Item35, xServ = "STATUS", versao = "2.00" };
             Assert.Equal("<consStatServ versao=\"2.00\" xmlns=\"" + NS + "\"><tpAmb>2</tpAmb><cUF>35</cUF><xServ>STATUS</xServ></consStatServ>",
-                new GerarXML().consStatServ(cons));
+                gerar.consStatServ(cons));
+            Assert.Equal("<consReciNFe versao=\"2.00\" xmlns=\"" + NS + "\"><tpAmb>1</tpAmb><nRec>351000000000001</nRec></consReciNFe>",
+                gerar.consReciNFe(new TConsReciNFe { tpAmb = TAmb.Item1, nRec = "351000000000001", versao = "2.00" }));
+            TCancNFe canc = new TCancNFe
+            {
+                versao = "2.00",
+                infCanc = new TCancNFeInfCanc { Id = "ID" + Amostra.Chave, tpAmb = TAmb.Item2, xServ = "CANCELAR", chNFe = Amostra.Chave, nProt = "135260000000001", xJust = "Pedido cancelado" },
+            };
+            Assert.StartsWith("<cancNFe versao=\"2.00\" xmlns=\"" + NS + "\"><infCanc Id=\"ID" + Amostra.Chave + "\"><tpAmb>2</tpAmb><xServ>CANCELAR</xServ>", gerar.cancNFe(canc));
+            TDPECInfDPEC inf = new TDPECInfDPEC
+            {
+                Id = "DPEC123456780001950",
+                ideDec = new TDPECInfDPECIdeDec { cUF = "35", tpAmb = "2", verProc = "1.0", CNPJ = "12345678000195", IE = "123456789012" },
+            };
+            inf.addRes(new TDPECInfDPECResNFe { chNFe = Amostra.Chave, Item = "12345678909", ItemElementName = ItemChoiceType.CPF, UF = "RJ", vNF = "200.00", vICMS = "18.00", vST = "0.00" });
+            Assert.Equal("<envDPEC versao=\"1.01\" xmlns=\"" + NS + "\"><infDPEC Id=\"DPEC123456780001950\"><ideDec><cUF>35</cUF><tpAmb>2</tpAmb><verProc>1.0</verProc>" +
+                         "<CNPJ>12345678000195</CNPJ><IE>123456789012</IE></ideDec><resNFe><chNFe>" + Amostra.Chave + "</chNFe><CPF>12345678909</CPF><UF>RJ</UF>" +
+                         "<vNF>200.00</vNF><vICMS>18.00</vICMS><vST>0.00</vST></resNFe></infDPEC></envDPEC>",
+                gerar.DPEC(new TDPEC { versao = "1.01", infDPEC = inf }));
         }
 
         [Fact]
