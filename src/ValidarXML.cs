@@ -43,22 +43,34 @@ namespace CyreVel
 
         public void TipoArquivoXML(string arqXML)
         {
+            string raiz = "";
+            try
+            {
+                raiz = Raiz(arqXML);
+            }
+            catch (Exception)
+            {
+            }
+            Tipo(raiz);
+        }
+
+        private static string Raiz(string arqXML)
+        {
+            XmlDocument doc = new XmlDocument();
+            doc.XmlResolver = null;
+            doc.LoadXml(arqXML);
+            return doc.DocumentElement.LocalName;
+        }
+
+        /// <summary>
+        /// Fills the type's code, description, schema file and element to sign from its root element.
+        /// </summary>
+        private void Tipo(string raiz)
+        {
             codigo = 0;
             descricao = "Tipo de arquivo desconhecido";
             schema = "";
             tag = "";
-            string raiz;
-            try
-            {
-                XmlDocument doc = new XmlDocument();
-                doc.XmlResolver = null;
-                doc.LoadXml(arqXML);
-                raiz = doc.DocumentElement.LocalName;
-            }
-            catch (Exception)
-            {
-                return;
-            }
             for (int i = 0; i < Tipos.Length; i++)
             {
                 if (Tipos[i][0] == raiz)
@@ -74,13 +86,13 @@ namespace CyreVel
         public void ValidaXML(string arqXML, string cPastaSchema)
         {
             erro = new StringBuilder();
-            TipoArquivoXML(arqXML);
             try
             {
-                new XmlDocument { XmlResolver = null }.LoadXml(arqXML);
+                Tipo(Raiz(arqXML));
             }
             catch (Exception e)
             {
+                Tipo("");
                 Retorno(3, "XML mal formado: " + e.Message);
                 return;
             }
