@@ -408,7 +408,7 @@ namespace CyreVel
               else
               {
                 XmlNodeList list2;
-                list2 = docChild.GetElementsByTagName("prod");
+                list2 = ((XmlElement)list[j]).GetElementsByTagName("prod");
                 for (int i2 = 0; i2 < list2.Count; i2++)
                 {
                   XmlDocument docChild2 = new XmlDocument();
@@ -525,7 +525,7 @@ namespace CyreVel
                     catch (Exception)
                     {
 
-                      addElement("<ICMS><ICMS00><orig>" + orig + "</orig><CST>" + cstT + "</CST><modBC>0</modBC><vBC>0.00</vBC><pICMS>0.00</pICMS><vICMS>0.00</vICMS></ICMS00></ICMS>", doc, list[j].LastChild);
+                      addElement("<ICMS><ICMS00><orig>" + orig + "</orig><CST>" + cstT + "</CST><modBC>0</modBC><vBC>0.00</vBC><pICMS>0.00</pICMS><vICMS>0.00</vICMS></ICMS00></ICMS>", doc, list[j]["imposto"]);
 
                     }
 
@@ -617,12 +617,12 @@ namespace CyreVel
               docChild.InnerXml = list[j].OuterXml;
               if (docChild.GetElementsByTagName("ICMSTot").Count == 0)
               {
-                addElement("<ICMSTot><vBC>0</vBC><vICMS>0</vICMS><vBCST>0</vBCST><vST>0</vST><vProd>0</vProd><vFrete>0</vFrete><vSeg>0</vSeg><vDesc>0</vDesc><vII>0</vII><vIPI>0</vIPI><vPIS>0</vPIS><vCOFINS>0</vCOFINS><vOutro>0</vOutro><vNF>110,01</vNF></ICMSTot>", doc, list[j]);
+                addElement("<ICMSTot><vBC>0</vBC><vICMS>0</vICMS><vBCST>0</vBCST><vST>0</vST><vProd>0</vProd><vFrete>0</vFrete><vSeg>0</vSeg><vDesc>0</vDesc><vII>0</vII><vIPI>0</vIPI><vPIS>0</vPIS><vCOFINS>0</vCOFINS><vOutro>0</vOutro><vNF>0</vNF></ICMSTot>", doc, list[j]);
               }
               else
               {
                 XmlNodeList list2;
-                list2 = docChild.GetElementsByTagName("ICMSTot");
+                list2 = ((XmlElement)list[j]).GetElementsByTagName("ICMSTot");
                 for (int i2 = 0; i2 < list2.Count; i2++)
                 {
                   XmlDocument docChild2 = new XmlDocument();
@@ -1065,6 +1065,7 @@ namespace CyreVel
             rpt.SetParameterValue("vISST", vISS);
             // One copy, not collated. Start and end page 0 mean the whole report.
             rpt.PrintToPrinter(1, false, 0, 0);
+            rpt.Close();
         }
     }
     
@@ -1132,6 +1133,7 @@ namespace CyreVel
                 CrExportOptions.FormatOptions = CrFormatTypeOptions;
             }
             rpt.Export();
+            rpt.Close();
 
             if(isView){
                System.Diagnostics.Process.Start(Caminho+"/nfe.pdf");

@@ -91,6 +91,15 @@ namespace CrystalDecisions.CrystalReports.Engine
         }
 
         /// <summary>
+        /// Lets go of the data source and the parameters.
+        /// </summary>
+        public void Close()
+        {
+            dataSource = null;
+            parameters.Clear();
+        }
+
+        /// <summary>
         /// A one-page PDF with the lines as text in Helvetica.
         /// </summary>
         private static byte[] Pdf(List<string> lines)

@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using CrystalDecisions.Windows.Forms;
 using CyreVel;
@@ -34,6 +35,15 @@ namespace CyreVel.Tests
             return Encoding.GetEncoding("ISO-8859-1").GetString(File.ReadAllBytes(Path.Combine(Pasta, "nfe.pdf")));
         }
 
+        /// <summary>
+        /// ImprimeDanfe shows its errors in a message box, which waits for a click: the call runs on
+        /// another thread, so that an error fails the test instead of stopping it.
+        /// </summary>
+        private static void SemMensagem(Action acao)
+        {
+            Assert.True(Task.Run(acao).Wait(TimeSpan.FromSeconds(30)), "ImprimeDanfe showed an error.");
+        }
+
         [Fact]
         public void GeraPDF_WritesTheFilledXmlAndTheReport()
         {
@@ -50,6 +60,23 @@ namespace CyreVel.Tests
             Assert.Contains("(vServT = ) '", pdf);
             Assert.Contains("(vISST = ) '", pdf);
             Assert.Matches(@"\(Linha 1: logo = null, image = [1-9][0-9]* bytes\)", pdf);
+        }
+
+        [Fact]
+        public void GeraPDF_FillsWhatAnItemOrTheTotalsLack()
+        {
+            TNFe nfe = Amostra.Nfe();
+            nfe.infNFe.det[0].prod.cEAN = null;
+            nfe.infNFe.total.ICMSTot.vII = null;
+            SemMensagem(() => new ImprimeDanfe().geraPDF(new GerarXML().nfe(nfe), Recebimento, false));
+            string xml = File.ReadAllText(Path.Combine(Pasta, "nfe.xml"));
+            Assert.Equal(2, Regex.Matches(xml, "<cEAN />").Count);
+            Assert.Contains("<vII>0</vII>", xml);
+            Assert.StartsWith("%PDF-", Pdf());
+
+            nfe.infNFe.total.ICMSTot = null;
+            SemMensagem(() => new ImprimeDanfe().geraPDF(new GerarXML().nfe(nfe), Recebimento, false));
+            Assert.Contains("<vNF>0</vNF>", File.ReadAllText(Path.Combine(Pasta, "nfe.xml")));
         }
 
         [Fact]
