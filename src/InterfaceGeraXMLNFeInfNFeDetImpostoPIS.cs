@@ -23,10 +23,9 @@ namespace CyreVel
         object Item { get; set; }
         void AddItem(object ob);
         /// <summary>
-        /// Property setter exposed for COM clients that call setters more easily than methods; its
-        /// type is the PISOutr class, not PISAliq.
+        /// Property setter exposed for COM clients that call setters more easily than methods.
         /// </summary>
-        TNFeInfNFeDetImpostoPISPISOutr addItemPISAliq { set; }
+        TNFeInfNFeDetImpostoPISPISAliq addItemPISAliq { set; }
         TNFeInfNFeDetImpostoPISPISNT PISNT { set; }
         TNFeInfNFeDetImpostoPISPISOutr PISOutr { set; }
         TNFeInfNFeDetImpostoPISPISQtde PISQtde { set; }

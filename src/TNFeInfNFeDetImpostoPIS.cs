@@ -29,7 +29,7 @@ namespace CyreVel
         }
 
         [XmlIgnore]
-        public TNFeInfNFeDetImpostoPISPISOutr addItemPISAliq { set { AddItem(value); } }
+        public TNFeInfNFeDetImpostoPISPISAliq addItemPISAliq { set { AddItem(value); } }
 
         [XmlIgnore]
         public TNFeInfNFeDetImpostoPISPISNT PISNT { set { AddItem(value); } }

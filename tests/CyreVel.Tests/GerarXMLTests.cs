@@ -38,8 +38,10 @@ namespace CyreVel.Tests
             trib.addItemChoice(ItemsChoiceType.pIPI);
             TNFe nfe = Amostra.Nfe();
             nfe.infNFe.det[0].imposto.IPI = new TNFeInfNFeDetImpostoIPI { cEnq = "999", Item = trib };
-            Assert.Contains("</ICMS><IPI><cEnq>999</cEnq><IPITrib><CST>50</CST><vBC>100.00</vBC><pIPI>5.00</pIPI><vIPI>5.00</vIPI></IPITrib></IPI><PIS>",
-                new GerarXML().nfe(nfe));
+            nfe.infNFe.det[1].imposto.PIS.addItemPISAliq = new TNFeInfNFeDetImpostoPISPISAliq { CST = "01", vBC = "100.00", pPIS = "1.65", vPIS = "1.65" };
+            string xml = new GerarXML().nfe(nfe);
+            Assert.Contains("</ICMS><IPI><cEnq>999</cEnq><IPITrib><CST>50</CST><vBC>100.00</vBC><pIPI>5.00</pIPI><vIPI>5.00</vIPI></IPITrib></IPI><PIS>", xml);
+            Assert.Contains("<PIS><PISAliq><CST>01</CST><vBC>100.00</vBC><pPIS>1.65</pPIS><vPIS>1.65</vPIS></PISAliq></PIS>", xml);
         }
 
         [Fact]
