@@ -997,9 +997,7 @@ namespace CyreVel
             {
                 return "O serviço solicitado não existe, verificar a sintaxe do serviço na url.";
             }
-            // The phrase keeps a trailing space, so it matches only when more text follows the
-            // word server.
-            if (msg.IndexOf("Unable to connect to the remote server ") > -1)
+            if (msg.IndexOf("Unable to connect to the remote server") > -1)
             {
                 return
                     "Impossibilidade de conexão com o servidor, contatar a UF do Web Service para obter maiores informações da disponbilidade do WS.";
