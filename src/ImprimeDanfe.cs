@@ -58,8 +58,7 @@ namespace CyreVel
     {
       XmlDocumentFragment frag = doc.CreateDocumentFragment();
       frag.InnerXml = tag;
-      XmlNode y = referencia;
-      y.InsertAfter(frag, y.LastChild);
+      referencia.InsertAfter(frag, referencia.LastChild);
     }
 
     /// <summary>
@@ -70,8 +69,7 @@ namespace CyreVel
     {
         XmlDocumentFragment frag = doc.CreateDocumentFragment();
         frag.InnerXml = tag;
-        XmlNode y = referencia;
-        y.InsertBefore(frag, y.LastChild);
+        referencia.InsertBefore(frag, referencia.LastChild);
     }
 
     /// <summary>
@@ -1157,10 +1155,7 @@ namespace CyreVel
 
       Barcode b = new Barcode();
       b.Encode(TYPE.CODE128C, chave, Color.Black, Color.White, 3575, 455);
-      SaveTypes type;
-      type = SaveTypes.UNSPECIFIED;
-      type = SaveTypes.JPG;
-      imgCodigoBarras = b.GetImageData(type);
+      imgCodigoBarras = b.GetImageData(SaveTypes.JPG);
       // A fresh DataSet per barcode, so rows from earlier prints are gone before carregaIMG adds
       // the new one.
       CreateTable();

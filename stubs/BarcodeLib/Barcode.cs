@@ -19,7 +19,6 @@ namespace BarcodeLib
     public enum SaveTypes
     {
         JPG,
-        UNSPECIFIED,
     }
 
     public class Barcode
